@@ -244,7 +244,12 @@ namespace PDF2PDFACSCL
 
                 string inFile = d.FilePath;
 
-                JobResult jobResult = client.UploadJobEx8(d.Ext.ToUpper(), d.SettingsName, d.GfiName, d.MaxPages, d.AdditionalOutput, d.Label, d.Priority, File.ReadAllBytes(inFile));
+                JobResult jobResult;
+                // Mono заполняет кэш сериализаторов клиента при первых вызовах без блокировки: вызовы из потоков по одному
+                lock (client)
+                {
+                    jobResult = client.UploadJobEx8(d.Ext.ToUpper(), d.SettingsName, d.GfiName, d.MaxPages, d.AdditionalOutput, d.Label, d.Priority, File.ReadAllBytes(inFile));
+                }
 
                 if (!String.IsNullOrEmpty(jobResult.JobGuid) && jobResult.PageCount > 0)
                 {
@@ -405,7 +410,7 @@ namespace PDF2PDFACSCL
 
                             int status = GetStatus();
 
-                            if(status > 0 || status < 6)
+                            if(status > 0)
                             {
                                 _Error = String.Empty;
 
@@ -464,7 +469,11 @@ namespace PDF2PDFACSCL
                 {
                     string currentJobGuid = JobGuID;
 
-                    byte[] resultBytes = client.DownloadResult(currentJobGuid, 0, false);
+                    byte[] resultBytes;
+                    lock (client)
+                    {
+                        resultBytes = client.DownloadResult(currentJobGuid, 0, false);
+                    }
 
                     if (resultBytes == null || resultBytes.Length == 0)
                     {
@@ -755,7 +764,10 @@ namespace PDF2PDFACSCL
         {
             try
             {
-                return client.GetStatus(JobGuID);
+                lock (client)
+                {
+                    return client.GetStatus(JobGuID);
+                }
             }
             catch
             {

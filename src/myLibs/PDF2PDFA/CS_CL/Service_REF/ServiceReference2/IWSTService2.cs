@@ -1,5 +1,6 @@
 namespace PDF2PDFACSCL.ServiceReference2 {
     using System;
+    using PDF2PDFACSCL.ServiceReference1;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceReference2.IWSTService2")]
@@ -153,7 +154,7 @@ namespace PDF2PDFACSCL.ServiceReference2 {
                 base(binding, remoteAddress) {
         }
         
-        public PDF2PDFACSCL.ServiceReference2.JobResult UploadJob(string ext, byte[] data) {
+        public PDF2PDFACSCL.ServiceReference1.JobResult UploadJob(string ext, byte[] data) {
             return base.Channel.UploadJob(ext, data);
         }
         
@@ -161,31 +162,31 @@ namespace PDF2PDFACSCL.ServiceReference2 {
             return base.Channel.Auth(userName, password);
         }
         
-        public PDF2PDFACSCL.ServiceReference2.JobResult UploadJobEx(string ext, string settingsName, int maxPage, byte[] data) {
+        public PDF2PDFACSCL.ServiceReference1.JobResult UploadJobEx(string ext, string settingsName, int maxPage, byte[] data) {
             return base.Channel.UploadJobEx(ext, settingsName, maxPage, data);
         }
         
-        public PDF2PDFACSCL.ServiceReference2.JobResult UploadJobEx2(string ext, string settingsName, int maxPage, string outExts, byte[] data) {
+        public PDF2PDFACSCL.ServiceReference1.JobResult UploadJobEx2(string ext, string settingsName, int maxPage, string outExts, byte[] data) {
             return base.Channel.UploadJobEx2(ext, settingsName, maxPage, outExts, data);
         }
         
-        public PDF2PDFACSCL.ServiceReference2.JobResult UploadJobEx3(string ext, string settingsName, int maxPage, string outExts, string label, byte[] data) {
+        public PDF2PDFACSCL.ServiceReference1.JobResult UploadJobEx3(string ext, string settingsName, int maxPage, string outExts, string label, byte[] data) {
             return base.Channel.UploadJobEx3(ext, settingsName, maxPage, outExts, label, data);
         }
         
-        public PDF2PDFACSCL.ServiceReference2.JobResult UploadJobEx4(string ext, string settingsName, int maxPage, string outExts, string label, byte[] data) {
+        public PDF2PDFACSCL.ServiceReference1.JobResult UploadJobEx4(string ext, string settingsName, int maxPage, string outExts, string label, byte[] data) {
             return base.Channel.UploadJobEx4(ext, settingsName, maxPage, outExts, label, data);
         }
 
-        public PDF2PDFACSCL.ServiceReference2.JobResult UploadJobEx5(string ext, string settingsName, int maxPage, string outExts, string label, int priority, byte[] data) {
+        public PDF2PDFACSCL.ServiceReference1.JobResult UploadJobEx5(string ext, string settingsName, int maxPage, string outExts, string label, int priority, byte[] data) {
             return base.Channel.UploadJobEx5(ext, settingsName, maxPage, outExts, label, priority, data);
         }
         
-        public PDF2PDFACSCL.ServiceReference2.JobResult UploadJobEx7(string ext, string settingsName, int maxPage, string outExts, string label, bool returnPDF, byte[] data) {
+        public PDF2PDFACSCL.ServiceReference1.JobResult UploadJobEx7(string ext, string settingsName, int maxPage, string outExts, string label, bool returnPDF, byte[] data) {
             return base.Channel.UploadJobEx7(ext, settingsName, maxPage, outExts, label, returnPDF, data);
         }
 
-        public PDF2PDFACSCL.ServiceReference2.JobResult UploadJobEx8(string ext, string settingsName, string gfiName, int maxPage, string outExts, string label, int priority, byte[] data) {
+        public PDF2PDFACSCL.ServiceReference1.JobResult UploadJobEx8(string ext, string settingsName, string gfiName, int maxPage, string outExts, string label, int priority, byte[] data) {
             return base.Channel.UploadJobEx8(ext, settingsName, gfiName, maxPage, outExts, label, priority, data);
         }
 
@@ -197,15 +198,15 @@ namespace PDF2PDFACSCL.ServiceReference2 {
             return base.Channel.GetStatus(jobID);
         }
         
-        public PDF2PDFACSCL.ServiceReference2.JobResult GetJob(string jobID) {
+        public PDF2PDFACSCL.ServiceReference1.JobResult GetJob(string jobID) {
             return base.Channel.GetJob(jobID);
         }
         
-        public PDF2PDFACSCL.ServiceReference2.JobResult[] GetOwnJobs(int status) {
+        public PDF2PDFACSCL.ServiceReference1.JobResult[] GetOwnJobs(int status) {
             return base.Channel.GetOwnJobs(status);
         }
         
-        public PDF2PDFACSCL.ServiceReference2.JobResult[] GetAllJobs(int status) {
+        public PDF2PDFACSCL.ServiceReference1.JobResult[] GetAllJobs(int status) {
             return base.Channel.GetAllJobs(status);
         }
         
@@ -269,11 +270,11 @@ namespace PDF2PDFACSCL.ServiceReference2 {
             return base.Channel.DeleteAllJobs();
         }
 
-        public PDF2PDFACSCL.ServiceReference2.JobEnum EnumJobs(PDF2PDFACSCL.ServiceReference2.JobEnumFilter filter) {
+        public PDF2PDFACSCL.ServiceReference1.JobEnum EnumJobs(PDF2PDFACSCL.ServiceReference1.JobEnumFilter filter) {
             return base.Channel.EnumJobs(filter);
         }
 
-        public PDF2PDFACSCL.ServiceReference2.JobResult[] EnumJobsGetPage(int enumID, int pageIndex) {
+        public PDF2PDFACSCL.ServiceReference1.JobResult[] EnumJobsGetPage(int enumID, int pageIndex) {
             return base.Channel.EnumJobsGetPage(enumID, pageIndex);
         }
 
