@@ -461,10 +461,7 @@ namespace PDF2PDFACSCL
                     if (ext.ToUpper() == ".ZIP")
                     {
                         //Если код конвертирует zip в pdf
-                        if (!IsMultiplePDF(inPath))
-                        {
-                            outPath = GetFileNameInZip(inPath, inPath.Replace(Path.GetExtension(inPath).ToLower(), ".pdf"));
-                        }
+                        outPath = Path.Combine(Path.GetDirectoryName(inPath), GetFileNameInZip(inPath, Path.GetFileNameWithoutExtension(inPath) + ".pdf"));
                     }
                     else
                         outPath = inPath.Replace(Path.GetExtension(inPath).ToLower(), ".pdf");
@@ -473,10 +470,10 @@ namespace PDF2PDFACSCL
                 {
                     if (Path.GetExtension(outPath).ToLower() != ".pdf" && Path.GetExtension(outPath).ToLower() != ".{origext}")
                     {
-                        outPath = Path.Combine(outPath, Path.GetFileName(inPath));
+                        outPath = Path.Combine(outPath, GetFileNameInZip(inPath, Path.GetFileName(inPath)));
                     }
 
-                    if (!outPath.Contains("*") && !outPath.Contains("?"))
+                    if (!outPath.Contains("*") && !outPath.Contains("?") && !IsMultiplePDF(inPath))
                     {
                         newFileName = Path.GetFileName(outPath);
                     }

@@ -541,7 +541,7 @@ namespace PDF2PDFACSCL
                 {
                     if (startCleaner)
                     {
-                        this.StartCleaner(true);
+                        this.StartCleaner(false);
                     }
                     Status = jobStatus.finished;
                     _Error = String.Empty;
