@@ -245,10 +245,11 @@ namespace PDF2PDFACSCL
                 string inFile = d.FilePath;
 
                 JobResult jobResult;
+                byte[] fileBytes = File.ReadAllBytes(inFile);
                 // Mono заполняет кэш сериализаторов клиента при первых вызовах без блокировки: вызовы из потоков по одному
                 lock (client)
                 {
-                    jobResult = client.UploadJobEx8(d.Ext.ToUpper(), d.SettingsName, d.GfiName, d.MaxPages, d.AdditionalOutput, d.Label, d.Priority, File.ReadAllBytes(inFile));
+                    jobResult = client.UploadJobEx8(d.Ext.ToUpper(), d.SettingsName, d.GfiName, d.MaxPages, d.AdditionalOutput, d.Label, d.Priority, fileBytes);
                 }
 
                 if (!String.IsNullOrEmpty(jobResult.JobGuid) && jobResult.PageCount > 0)
