@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 
 namespace PDF2PDFACSCL
 {
@@ -46,6 +47,12 @@ namespace PDF2PDFACSCL
             {
                 Console.WriteLine(Usage);
                 return -1;
+            }
+
+            src = Path.Combine(Environment.CurrentDirectory, src);
+            if (!String.IsNullOrWhiteSpace(dst))
+            {
+                dst = Path.Combine(Environment.CurrentDirectory, dst);
             }
 
             PdfaHelper.Overwrite = overwrite;

@@ -26,11 +26,12 @@ namespace PDF2PDFACSCL.Tests
         public void PdfBesideInputIntoDestinationAndOverwrite()
         {
             List<string[]> records;
-            string a = Pdf("in/a.pdf");
+            Pdf("in/a.pdf");
+            File.Copy(P("in/a.pdf"), P("c.pdf"));
 
-            Assert.Equal(0, Run(out records, "/SRC=" + a, "/PROFILE=PDFA-2b"));
+            Assert.Equal(0, Run(out records, "/SRC=c.pdf", "/PROFILE=PDFA-2b"));
             Assert.True(Has(records, "EVENT", Resources.eventUploaded) && Has(records, "EVENT", Resources.eventDownload));
-            AssertPdfA(P("in/a_1.pdf"), 2);
+            AssertPdfA(P("c_1.pdf"), 2);
 
             Assert.Equal(0, Run(out records, "/SRC=in/a.pdf", "/DST=out/", "/PROFILE=PDFA-1b"));
             AssertPdfA(P("out/a.pdf"), 1);
