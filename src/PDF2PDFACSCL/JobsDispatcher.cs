@@ -217,14 +217,16 @@ namespace PDF2PDFACSCL
                 ProcessId.Id = Convert.ToInt32(AppKey.GetValue("LastJobID", 1));
             }
 
-            // Начинем сбор данных о файлах
-            ColectFiles();
-
-            new Thread(TestingConnection)
+            Thread testingConnection = new Thread(TestingConnection)
             {
                 CurrentCulture = Thread.CurrentThread.CurrentCulture,
                 CurrentUICulture = Thread.CurrentThread.CurrentUICulture
-            }.Start();
+            };
+            testingConnection.Start();
+
+            // Начинем сбор данных о файлах
+            ColectFiles();
+            testingConnection.Join();
         }
 
         /// <summary>
@@ -255,7 +257,10 @@ namespace PDF2PDFACSCL
         {
             try
             {
-                Job.client.GetServerVersion();
+                lock (Job.client)
+                {
+                    Job.client.GetServerVersion();
+                }
 
                 return true;
             }
@@ -556,7 +561,7 @@ namespace PDF2PDFACSCL
                     }
                     else if (subfolders)
                     {
-                        changeOutFolder = Path.GetDirectoryName(file.Replace(inFolder, outFolder));
+                        changeOutFolder = Path.GetDirectoryName(file.Replace(isWildcard ? Path.GetDirectoryName(inFolder) : inFolder, outFolder));
                     }
                     string pdfFile = Path.GetFileNameWithoutExtension(file) + ".pdf";
 

@@ -53,6 +53,12 @@ namespace PDF2PDFACSCL.Tests
             Pdf("two.pdf");
             Text("$one$/note.txt", "note");
             Zip("in/multi.zip", "one.pdf", "two.pdf", "$one$/note.txt");
+            Zip("folder/multi.zip", "one.pdf", "two.pdf");
+            Text("bad.pdf", "not a PDF");
+            Zip("in/mixed.zip", "one.pdf", "bad.pdf");
+            string temp = Path.Combine(Path.GetTempPath(), "GalviVel", Resources.AppName);
+            Directory.CreateDirectory(temp);
+            string[] tempBefore = Directory.GetFileSystemEntries(temp);
 
             Assert.Equal(0, Run(out records, "/SRC=in/single.zip", "/PROFILE=PDFA-3b"));
             AssertPdfA(P("in/invoice.pdf"), 3, "ZUGFeRD-invoice.xml");
@@ -61,6 +67,13 @@ namespace PDF2PDFACSCL.Tests
             AssertPdfA(P("out/one.pdf"), 3, "note.txt");
             AssertPdfA(P("out/two.pdf"), 3);
             Assert.DoesNotContain("note.txt", PdfText(P("out/two.pdf")));
+
+            Assert.Equal(0, Run(out records, "/SRC=folder", "/DST=named/{origname}-A.pdf", "/PROFILE=PDFA-3b", "/OVERWRITE"));
+            Assert.Equal(new[] { "one-A.pdf", "two-A.pdf" }, Directory.GetFiles(P("named")).Select(Path.GetFileName).OrderBy(f => f));
+
+            Assert.Equal(255, Run(out records, "/SRC=in/mixed.zip", "/PROFILE=PDFA-3b", "/DELETE"));
+            Assert.True(File.Exists(P("in/mixed.zip")));
+            Assert.Equal(tempBefore, Directory.GetFileSystemEntries(temp));
         }
 
         [Fact]
@@ -77,6 +90,9 @@ namespace PDF2PDFACSCL.Tests
 
             Assert.Equal(0, Run(out records, "/SRC=in/*.pdf", "/DST=wild/", "/PROFILE=PDFA-2b"));
             Assert.Equal(new[] { "a.pdf" }, Directory.GetFiles(P("wild")).Select(Path.GetFileName));
+
+            Assert.Equal(0, Run(out records, "/SRC=in/*.pdf", "/DST=wild2/", "/SUBFOLDERS", "/PROFILE=PDFA-2b"));
+            AssertPdfA(P("wild2/sub/c.pdf"), 2);
         }
 
         [Fact]
@@ -183,7 +199,7 @@ namespace PDF2PDFACSCL.Tests
             try
             {
                 Assert.Equal(255, Run(out records, "/SRC=in/a.pdf", "/DST=out/", "/PROFILE=PDFA-2b"));
-                Assert.True(Has(records, "ERROR", Resources.strConnectionFailed));
+                Assert.True(Has(records, "ERROR", Resources.strConnectionFailed) && Has(records, "ERROR", Resources.ConnectionFalied));
                 Assert.False(Has(records, "EVENT", Resources.eventUploaded));
             }
             finally

@@ -164,7 +164,7 @@ namespace PDF2PDFACSCL
             _Error = "";
         }
 
-        private string GetPathWithoutVariables(string path)
+        private string GetPathWithoutVariables(string path, string origFile)
         {
             string pathLower = path.ToLower();
             if(pathLower.Contains("{date}"))
@@ -177,11 +177,11 @@ namespace PDF2PDFACSCL
             }
             if (pathLower.Contains("{origname}"))
             {
-                path = Regex.Replace(path, "{origname}", Path.GetFileNameWithoutExtension(InFile), RegexOptions.IgnoreCase);
+                path = Regex.Replace(path, "{origname}", Path.GetFileNameWithoutExtension(origFile), RegexOptions.IgnoreCase);
             }
             if (pathLower.Contains("{origext}"))
             {
-                path = Regex.Replace(path, "{origext}", Path.GetExtension(InFile).ToLower().TrimStart('.'), RegexOptions.IgnoreCase);
+                path = Regex.Replace(path, "{origext}", Path.GetExtension(origFile).ToLower().TrimStart('.'), RegexOptions.IgnoreCase);
             }
             if (pathLower.Contains("{profile}"))
             {
@@ -486,7 +486,7 @@ namespace PDF2PDFACSCL
                     {
                         if (!String.IsNullOrWhiteSpace(NewFileName))
                         {
-                            _outFile = GetPathWithoutVariables(Path.Combine(Path.GetDirectoryName(_outFile), NewFileName));
+                            _outFile = GetPathWithoutVariables(Path.Combine(Path.GetDirectoryName(_outFile), NewFileName), (String.IsNullOrWhiteSpace(outPath)) ? InFile : outPath);
                         }
 
                         string directoryOut = Path.GetDirectoryName(_outFile);
@@ -732,7 +732,8 @@ namespace PDF2PDFACSCL
                             {
                                 Status = jobStatus.finished;
                             }
-                            StartCleaner(false);
+                            DeleteFolder(Path.GetDirectoryName(dirIn));
+                            StartCleaner(Status != jobStatus.finished);
                             return;
                         }
                     }
