@@ -242,10 +242,8 @@ namespace PDF2PDFACSCL
             {
                 UploadJobData d = data as UploadJobData;
 
-                string inFile = d.FilePath;
-
                 JobResult jobResult;
-                byte[] fileBytes = File.ReadAllBytes(inFile);
+                byte[] fileBytes = File.ReadAllBytes(d.FilePath);
                 // Mono заполняет кэш сериализаторов клиента при первых вызовах без блокировки: вызовы из потоков по одному
                 lock (client)
                 {
@@ -321,8 +319,6 @@ namespace PDF2PDFACSCL
                     {
                         if (!String.IsNullOrWhiteSpace(ZugferdXMLpath) && (Path.GetExtension(_inFile).ToLower() == ".pdf"))
                         {
-                            string uniqueGuid = _guid;
-
                             if (ZugferdXMLpath.ToLower() == "pdfname")
                             {
                                 ZugferdXMLpath = Path.Combine(Path.GetDirectoryName(_inFile), Path.GetFileNameWithoutExtension(_inFile) + ".xml");
@@ -330,7 +326,7 @@ namespace PDF2PDFACSCL
 
                             if (File.Exists(ZugferdXMLpath))
                             {
-                                string pathDir = Path.Combine(Path.GetTempPath(), "GalviVel", Properties.Resources.AppName, uniqueGuid);
+                                string pathDir = Path.Combine(Path.GetTempPath(), "GalviVel", Properties.Resources.AppName, _guid);
 
                                 try
                                 {
@@ -350,12 +346,12 @@ namespace PDF2PDFACSCL
                                     string newXMLFile = Path.Combine(pathDir, "ZUGFeRD-invoice.xml");
                                     File.Copy(ZugferdXMLpath, newXMLFile, true);
 
-                                    AddRecordToLog(2, "EVENT", Properties.Resources.eventCopied, (ZugferdXMLpath), Profile, "Ok", "", pathDir);
+                                    AddRecordToLog(2, "EVENT", Properties.Resources.eventCopied, ZugferdXMLpath, Profile, "Ok", "", pathDir);
 
                                     string newPDFFile = Path.Combine(pathDir, Path.GetFileName(_inFile));
                                     File.Copy(_inFile, newPDFFile, true);
 
-                                    AddRecordToLog(2, "EVENT", Properties.Resources.eventCopied, (_inFile), Profile, "Ok", "", pathDir);
+                                    AddRecordToLog(2, "EVENT", Properties.Resources.eventCopied, _inFile, Profile, "Ok", "", pathDir);
 
                                     string[] filesToZip = { newXMLFile, newPDFFile };
 
@@ -468,12 +464,10 @@ namespace PDF2PDFACSCL
 
                 if (serverStatus == 4)
                 {
-                    string currentJobGuid = JobGuID;
-
                     byte[] resultBytes;
                     lock (client)
                     {
-                        resultBytes = client.DownloadResult(currentJobGuid, 0, false);
+                        resultBytes = client.DownloadResult(JobGuID, 0, false);
                     }
 
                     if (resultBytes == null || resultBytes.Length == 0)
@@ -496,7 +490,7 @@ namespace PDF2PDFACSCL
                             Directory.CreateDirectory(directoryOut);
                         }
 
-                        int isExist = (File.Exists(_outFile)) ? 1 : 0;
+                        bool isExist = File.Exists(_outFile);
 
                         CopyFile(resultBytes, _outFile, Overwrite);
 
@@ -504,7 +498,7 @@ namespace PDF2PDFACSCL
                         _Error = String.Empty;
                         //EventLog
                         AddRecordToLog(2, "EVENT", Properties.Resources.eventDownload + ((string.IsNullOrWhiteSpace(Path.GetFileName(outPath))) ? "" : (": " + Path.GetFileName(outPath))), InFile, Profile, "Ok", "", Path.GetDirectoryName(_outFile));
-                        if ((isExist != 0) && Overwrite)
+                        if (isExist && Overwrite)
                         {
                             AddRecordToLog(2, "EVENT", Properties.Resources.FileIsOverwritten + ((string.IsNullOrWhiteSpace(Path.GetFileName(outPath))) ? "" : (": " + Path.GetFileName(outPath))), InFile, Profile, "Ok", "", Path.GetDirectoryName(_outFile));
                         }
