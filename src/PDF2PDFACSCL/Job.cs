@@ -217,7 +217,7 @@ namespace PDF2PDFACSCL
         {
             lock(errors)
             {
-                ErrorRecord j = new ErrorRecord
+                ErrorRecord record = new ErrorRecord
                 {
                     TypeMessage = typeMessage,
                     DateTime = DateTime.Now.ToString(),
@@ -230,7 +230,7 @@ namespace PDF2PDFACSCL
                     Action = action,
                     EndFolderPath = endFolder
                 };
-                errors.Add(j);
+                errors.Add(record);
             }
 
         }
@@ -285,7 +285,7 @@ namespace PDF2PDFACSCL
                         }
                     }
 
-                    string skipedFileName = Path.Combine(Path.GetDirectoryName(_inFile), Path.GetFileName(_inFile) + ".lock");
+                    string lockFileName = Path.Combine(Path.GetDirectoryName(_inFile), Path.GetFileName(_inFile) + ".lock");
 
                     if (IsLocked(_inFile))
                     {
@@ -293,9 +293,9 @@ namespace PDF2PDFACSCL
                         {
                             try
                             {
-                                if (!File.Exists(skipedFileName))
+                                if (!File.Exists(lockFileName))
                                 {
-                                    File.Create(skipedFileName).Dispose();
+                                    File.Create(lockFileName).Dispose();
                                 }
                             }
                             catch
@@ -671,13 +671,13 @@ namespace PDF2PDFACSCL
 
                             if (Common.TryCreateDirectory(dirSub, true, false))
                             {
-                                using (ZipFile z2 = new ZipFile())
+                                using (ZipFile pdfZip = new ZipFile())
                                 {
-                                    z2.AddFile(fileName, "");
+                                    pdfZip.AddFile(fileName, "");
 
                                     try
                                     {
-                                        z2.AddDirectoryByName("$" + fileNameWithoutExt + "$");
+                                        pdfZip.AddDirectoryByName("$" + fileNameWithoutExt + "$");
                                     }
                                     catch
                                     {
@@ -688,9 +688,9 @@ namespace PDF2PDFACSCL
 
                                     foreach (string fileNameXml in filesXml)
                                     {
-                                        z2.AddFile(fileNameXml, "$" + fileNameWithoutExt + "$");
+                                        pdfZip.AddFile(fileNameXml, "$" + fileNameWithoutExt + "$");
                                     }
-                                    z2.Save(Path.Combine(dirIn, fileNameWithoutExt) + ".zip");
+                                    pdfZip.Save(Path.Combine(dirIn, fileNameWithoutExt) + ".zip");
                                 }
                             }
                             else

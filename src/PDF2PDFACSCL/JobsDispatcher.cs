@@ -277,26 +277,26 @@ namespace PDF2PDFACSCL
         /// </summary>
         private void ColectFiles()
         {
-            Thread[] thrPr = new Thread[numThreads];
+            Thread[] processThreads = new Thread[numThreads];
             for (int i = 0; i < numThreads; i++)
             {
-                thrPr[i] = new Thread(ProcessJobs);
-                thrPr[i].CurrentCulture = Thread.CurrentThread.CurrentCulture;
-                thrPr[i].CurrentUICulture = Thread.CurrentThread.CurrentUICulture;
-                thrPr[i].Start();
+                processThreads[i] = new Thread(ProcessJobs);
+                processThreads[i].CurrentCulture = Thread.CurrentThread.CurrentCulture;
+                processThreads[i].CurrentUICulture = Thread.CurrentThread.CurrentUICulture;
+                processThreads[i].Start();
             }
             while (true)
             {
-                bool isWork = true;
+                bool allFinished = true;
                 for (int i = 0; i < numThreads; i++)
                 {
-                    if (thrPr[i].IsAlive)
+                    if (processThreads[i].IsAlive)
                     {
-                        isWork = false;
+                        allFinished = false;
                         break;
                     }
                 }
-                if (isWork)
+                if (allFinished)
                     break;
                 Thread.Sleep(500);
             }
