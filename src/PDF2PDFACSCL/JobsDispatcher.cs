@@ -225,7 +225,7 @@ namespace PDF2PDFACSCL
             testingConnection.Start();
 
             // Начинем сбор данных о файлах
-            ColectFiles();
+            CollectFiles();
             testingConnection.Join();
         }
 
@@ -241,7 +241,7 @@ namespace PDF2PDFACSCL
                 if (IsConnect() == false)
                 {
                     ShouldStop = true;
-                    AddRecordToLog(1, "ERROR", "", "", "", Resources.ConnectionFalied, "", "");
+                    AddRecordToLog(1, "ERROR", "", "", "", Resources.ConnectionFailed, "", "");
                     ExitStatusCode = -1;
                     break;
                 }
@@ -275,7 +275,7 @@ namespace PDF2PDFACSCL
         /// <summary>
         /// Сбор данных о файлах на основе имеющихся фильтров
         /// </summary>
-        private void ColectFiles()
+        private void CollectFiles()
         {
             Thread[] processThreads = new Thread[numThreads];
             for (int i = 0; i < numThreads; i++)
@@ -348,7 +348,7 @@ namespace PDF2PDFACSCL
 
             bool processSubfoldersIn = processSubfolders;
             int maxAttemptsIn = 1;
-            int waitingTImeIn = 5;
+            int waitingTimeIn = 5;
             string profileIn = PDFAprofile;
             #endregion
 
@@ -371,7 +371,7 @@ namespace PDF2PDFACSCL
 
             if (ext.ToUpper() == "" || ext.ToUpper() == ".PDF" || ext.ToUpper() == ".ZIP" || ext == ".*")
             {
-                AddJobs(ref TempListFiles, ext, inPath, zugferdXMLpath, outPath, processSubfoldersIn, maxAttemptsIn, waitingTImeIn, profileIn, delInFile, skipLockedFile);
+                AddJobs(ref TempListFiles, ext, inPath, zugferdXMLpath, outPath, processSubfoldersIn, maxAttemptsIn, waitingTimeIn, profileIn, delInFile, skipLockedFile);
                 //одиночные задачи;
             }
             else if (ext.ToUpper() == ".TXT")
@@ -390,12 +390,12 @@ namespace PDF2PDFACSCL
                                     inPath = data[0];
                                     outPath = data[1];
                                     ext = Path.GetExtension(inPath);
-                                    AddJobs(ref TempListFiles, ext, inPath, zugferdXMLpath, outPath, processSubfoldersIn, maxAttemptsIn, waitingTImeIn, profileIn, delInFile, skipLockedFile);
+                                    AddJobs(ref TempListFiles, ext, inPath, zugferdXMLpath, outPath, processSubfoldersIn, maxAttemptsIn, waitingTimeIn, profileIn, delInFile, skipLockedFile);
                                 }
                                 else //если не содержит ;
                                 {
                                     ext = Path.GetExtension(line);
-                                    AddJobs(ref TempListFiles, ext, line, zugferdXMLpath, "", processSubfoldersIn, maxAttemptsIn, waitingTImeIn, profileIn, delInFile, skipLockedFile);
+                                    AddJobs(ref TempListFiles, ext, line, zugferdXMLpath, "", processSubfoldersIn, maxAttemptsIn, waitingTimeIn, profileIn, delInFile, skipLockedFile);
                                 }
                             }
                         }

@@ -199,7 +199,7 @@ namespace PDF2PDFACSCL.Tests
             try
             {
                 Assert.Equal(255, Run(out records, "/SRC=in/a.pdf", "/DST=out/", "/PROFILE=PDFA-2b"));
-                Assert.True(Has(records, "ERROR", Resources.strConnectionFailed) && Has(records, "ERROR", Resources.ConnectionFalied));
+                Assert.True(Has(records, "ERROR", Resources.strConnectionFailed) && Has(records, "ERROR", Resources.ConnectionFailed));
                 Assert.False(Has(records, "EVENT", Resources.eventUploaded));
             }
             finally

@@ -68,9 +68,9 @@ namespace PDF2PDFACSCL.Properties {
         /// <summary>
         ///   Looks up a localized string similar to No connection to the conversion server.
         /// </summary>
-        internal static string ConnectionFalied {
+        internal static string ConnectionFailed {
             get {
-                return ResourceManager.GetString("ConnectionFalied", resourceCulture);
+                return ResourceManager.GetString("ConnectionFailed", resourceCulture);
             }
         }
 
