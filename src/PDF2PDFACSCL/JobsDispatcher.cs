@@ -346,10 +346,8 @@ namespace PDF2PDFACSCL
 
             string outPath = destinationFilePath;
 
-            bool processSubfoldersIn = processSubfolders;
             int maxAttemptsIn = 1;
             int waitingTimeIn = 5;
-            string profileIn = PDFAprofile;
             #endregion
 
             //Буфер на всякий случай
@@ -365,13 +363,13 @@ namespace PDF2PDFACSCL
             }
             catch
             {
-                AddRecordToLog(1, "ERROR", "", "", profileIn, Resources.ParameterSRC, "", "");
+                AddRecordToLog(1, "ERROR", "", "", PDFAprofile, Resources.ParameterSRC, "", "");
                 ExitStatusCode = -1;
             }
 
             if (ext.ToUpper() == "" || ext.ToUpper() == ".PDF" || ext.ToUpper() == ".ZIP" || ext == ".*")
             {
-                AddJobs(ref TempListFiles, ext, inPath, zugferdXMLpath, outPath, processSubfoldersIn, maxAttemptsIn, waitingTimeIn, profileIn, delInFile, skipLockedFile);
+                AddJobs(ref TempListFiles, ext, inPath, zugferdXMLpath, outPath, processSubfolders, maxAttemptsIn, waitingTimeIn, PDFAprofile, delInFile, skipLockedFile);
                 //одиночные задачи;
             }
             else if (ext.ToUpper() == ".TXT")
@@ -390,28 +388,28 @@ namespace PDF2PDFACSCL
                                     inPath = data[0];
                                     outPath = data[1];
                                     ext = Path.GetExtension(inPath);
-                                    AddJobs(ref TempListFiles, ext, inPath, zugferdXMLpath, outPath, processSubfoldersIn, maxAttemptsIn, waitingTimeIn, profileIn, delInFile, skipLockedFile);
+                                    AddJobs(ref TempListFiles, ext, inPath, zugferdXMLpath, outPath, processSubfolders, maxAttemptsIn, waitingTimeIn, PDFAprofile, delInFile, skipLockedFile);
                                 }
                                 else //если не содержит ;
                                 {
                                     ext = Path.GetExtension(line);
-                                    AddJobs(ref TempListFiles, ext, line, zugferdXMLpath, "", processSubfoldersIn, maxAttemptsIn, waitingTimeIn, profileIn, delInFile, skipLockedFile);
+                                    AddJobs(ref TempListFiles, ext, line, zugferdXMLpath, "", processSubfolders, maxAttemptsIn, waitingTimeIn, PDFAprofile, delInFile, skipLockedFile);
                                 }
                             }
                         }
                     }
-                    catch { AddRecordToLog(1, "ERROR", "", "", profileIn, Resources.ParameterSRC, "", ""); ExitStatusCode = -1; }
+                    catch { AddRecordToLog(1, "ERROR", "", "", PDFAprofile, Resources.ParameterSRC, "", ""); ExitStatusCode = -1; }
                 }
                 else
                 {
-                    AddRecordToLog(1, "ERROR", "", inPath, profileIn, Resources.FileNotExist, "", "");
+                    AddRecordToLog(1, "ERROR", "", inPath, PDFAprofile, Resources.FileNotExist, "", "");
                     ExitStatusCode = -1;
                 }
             }
 
             else
             {
-                AddRecordToLog(1, "ERROR", "", inPath, profileIn, Resources.ParameterSRC, "", "");
+                AddRecordToLog(1, "ERROR", "", inPath, PDFAprofile, Resources.ParameterSRC, "", "");
                 ExitStatusCode = -1;
             }
             #endregion
