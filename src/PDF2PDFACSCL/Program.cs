@@ -65,6 +65,9 @@ namespace PDF2PDFACSCL
                 Console.WriteLine(String.Join(";", record.DateTime, record.ErrorKeyword, record.ID, record.InFilePath, record.Profile,
                     record.ShortText, record.ErrorMessage, record.Action, record.EndFolderPath));
             }
+            // Mono при возврате из Main прерывает фоновые потоки, и планировщик таймеров WCF, прерванный посреди сортировки, завершает процесс с кодом 1:
+            // выход через Environment.Exit не прерывает потоки
+            Environment.Exit(dispatcher.ExitStatusCode);
             return dispatcher.ExitStatusCode;
         }
     }
