@@ -255,8 +255,9 @@ namespace PDF2PDFACSCL
                     JobGuID = jobResult.JobGuid;
                 }
             }
-            catch
+            catch (Exception e)
             {
+                AddRecordToLog(1, "ERROR", "", InFile, Profile, e.Message, "", "");
             }
             finally
             {
@@ -298,9 +299,11 @@ namespace PDF2PDFACSCL
                                     File.Create(lockFileName).Dispose();
                                 }
                             }
-                            catch
+                            catch (Exception e)
                             {
-
+                                Error = e.Message;
+                                Status = jobStatus.stopped;
+                                return;
                             }
 
                             ExitStatusCode = 1;

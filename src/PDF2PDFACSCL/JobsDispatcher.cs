@@ -23,19 +23,26 @@ namespace PDF2PDFACSCL
             int numPDF = 0;
             if (!String.IsNullOrWhiteSpace(pathZip) && Path.GetExtension(pathZip).ToLower() == ".zip" && File.Exists(pathZip))
             {
-                using (var zip = Ionic.Zip.ZipFile.Read(pathZip))
+                try
                 {
-                    foreach (var file in zip)
+                    using (var zip = Ionic.Zip.ZipFile.Read(pathZip))
                     {
-                        if (Path.GetExtension(file.FileName).ToLower() == ".pdf")
+                        foreach (var file in zip)
                         {
-                            numPDF++;
-                        }
-                        if (numPDF > 1)
-                        {
-                            return true;
+                            if (Path.GetExtension(file.FileName).ToLower() == ".pdf")
+                            {
+                                numPDF++;
+                            }
+                            if (numPDF > 1)
+                            {
+                                return true;
+                            }
                         }
                     }
+                }
+                catch (ZipException)
+                {
+                    // Повреждённый архив не читается: как архив без PDF
                 }
             }
             return false;
@@ -51,16 +58,23 @@ namespace PDF2PDFACSCL
         {
             if (!String.IsNullOrWhiteSpace(pathZip) && Path.GetExtension(pathZip).ToLower() == ".zip" && File.Exists(pathZip))
             {
-                using (var zip = Ionic.Zip.ZipFile.Read(pathZip))
+                try
                 {
-                    foreach (var file in zip)
+                    using (var zip = Ionic.Zip.ZipFile.Read(pathZip))
                     {
-                        if (Path.GetExtension(file.FileName).ToLower() == ".pdf")
+                        foreach (var file in zip)
                         {
-                            string name = Path.GetFileName(file.FileName);
-                            return String.IsNullOrWhiteSpace(name) ? defaultValue : name;
+                            if (Path.GetExtension(file.FileName).ToLower() == ".pdf")
+                            {
+                                string name = Path.GetFileName(file.FileName);
+                                return String.IsNullOrWhiteSpace(name) ? defaultValue : name;
+                            }
                         }
                     }
+                }
+                catch (ZipException)
+                {
+                    // Повреждённый архив не читается: как архив без PDF
                 }
             }
             return defaultValue;
@@ -386,7 +400,7 @@ namespace PDF2PDFACSCL
                                 {
                                     string[] data = line.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
                                     inPath = data[0];
-                                    outPath = data[1];
+                                    outPath = (data.Length > 1) ? data[1] : "";
                                     ext = Path.GetExtension(inPath);
                                     AddJobs(ref TempListFiles, ext, inPath, zugferdXMLpath, outPath, processSubfolders, maxAttemptsIn, waitingTimeIn, PDFAprofile, delInFile, skipLockedFile);
                                 }
@@ -508,11 +522,12 @@ namespace PDF2PDFACSCL
                 }
 
 
+                string[] searchFilters = filters;
                 if (isWildcard)
                 {
-                    filters = new string[] { Path.GetFileName(inPath) };
+                    searchFilters = new string[] { Path.GetFileName(inPath) };
                 }
-                foreach (string filt in filters)
+                foreach (string filt in searchFilters)
                 {
                     AddFilesToList(ref TempListFiles, inPath, zugferdXMLpath, outPath, processSubfolders, maxAttempts, waitingTime, profile, filt, delInFile, skipLockedFile, isWildcard, newFileName);
                 }
@@ -547,7 +562,11 @@ namespace PDF2PDFACSCL
                 files = Directory.GetFiles(isWildcard ? Path.GetDirectoryName(inFolder) : inFolder, filter, subfolders ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly);
                 
             }
-            catch { }
+            catch
+            {
+                AddRecordToLog(1, "ERROR", "", inFolder, profile, Resources.FolderNotExist, "", "");
+                ExitStatusCode = -1;
+            }
             if (files != null)
             {
                 foreach (string file in files)
@@ -654,7 +673,11 @@ namespace PDF2PDFACSCL
 
                 if (tmpJob.Status == Job.jobStatus.stopped || tmpJob.Status == Job.jobStatus.finished)
                 {
-                    ExitStatusCode = (tmpJob.ExitStatusCode == -1) ? -1 : ((ExitStatusCode == 0) ? tmpJob.ExitStatusCode : ExitStatusCode);
+                    // -1, записанный другим потоком, не затирается: атомарно меняется только код 0
+                    if (tmpJob.ExitStatusCode == -1)
+                        ExitStatusCode = -1;
+                    else
+                        Interlocked.CompareExchange(ref ExitStatusCode, tmpJob.ExitStatusCode, 0);
                     AddError(tmpJob, tmpJob.Status == Job.jobStatus.stopped);
                     RemoveJob(tmpJob);
                 }

@@ -74,6 +74,11 @@ namespace PDF2PDFACSCL.Tests
             Assert.Equal(255, Run(out records, "/SRC=in/mixed.zip", "/PROFILE=PDFA-3b", "/DELETE"));
             Assert.True(File.Exists(P("in/mixed.zip")));
             Assert.Equal(tempBefore, Directory.GetFileSystemEntries(temp));
+
+            Text("damaged/bad.zip", "not a ZIP");
+            Pdf("damaged/good.pdf");
+            Assert.Equal(255, Run(out records, "/SRC=damaged", "/DST=dout/", "/PROFILE=PDFA-3b"));
+            AssertPdfA(P("dout/good.pdf"), 3);
         }
 
         [Fact]
@@ -101,11 +106,17 @@ namespace PDF2PDFACSCL.Tests
             List<string[]> records;
             Pdf("in/a.pdf");
             Pdf("in/b.pdf");
-            Text("list.txt", P("in/a.pdf") + ";" + P("out/x.pdf") + "\n\n" + P("in/b.pdf") + "\n");
+            Pdf("in/c.pdf");
+            Pdf("w/e.pdf");
+            Pdf("f/d.pdf");
+            Text("list.txt", P("in/a.pdf") + ";" + P("out/x.pdf") + "\n\n" + P("in/c.pdf") + ";\n" + P("in/b.pdf") + "\n" + P("w/e*.pdf") + "\n" + P("f") + "\n");
 
             Assert.Equal(0, Run(out records, "/SRC=list.txt", "/PROFILE=PDFA-2b"));
             AssertPdfA(P("out/x.pdf"), 2);
+            AssertPdfA(P("in/c_1.pdf"), 2);
             AssertPdfA(P("in/b_1.pdf"), 2);
+            AssertPdfA(P("w/e_1.pdf"), 2);
+            AssertPdfA(P("f/d_1.pdf"), 2);
         }
 
         [Fact]
@@ -166,12 +177,24 @@ namespace PDF2PDFACSCL.Tests
             Assert.Equal(0, Run(out records, "/SRC=in/a.pdf", "/DST=out/", "/PROFILE=PDFA-2b"));
             Assert.True(Has(records, "ERROR", Resources.LockIsExist));
             Assert.False(Directory.Exists(P("out")));
+
+            string b = Pdf("in/b.pdf");
+            Directory.CreateDirectory(b + ".lock");
+            dispatcher = new JobsDispatcher();
+            using (File.Open(b, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            {
+                dispatcher.CreateJobs(b, "", P("out"), "PDFA-2b", false, false, true);
+                dispatcher.Start();
+            }
+            Assert.Equal(-1, dispatcher.ExitStatusCode);
+            Assert.DoesNotContain(dispatcher.errors, e => e.Action == Resources.LockFileIsCreated);
         }
 
         [Theory]
         [InlineData("ParameterSRC")]
         [InlineData("ParameterSRC", "/SRC=in/a.doc")]
         [InlineData("FileNotExist", "/SRC=in/missing.pdf")]
+        [InlineData("FolderNotExist", "/SRC=in/missing")]
         [InlineData("FileNotExist", "/SRC=in/a.pdf", "/ZUGFERD=missing.xml")]
         [InlineData("ErrorConverting", "/SRC=in/a.pdf", "/PROFILE=NOPE")]
         public void ErrorsGiveTheirRecordAndExitCode255(string message, params string[] args)
@@ -201,6 +224,7 @@ namespace PDF2PDFACSCL.Tests
                 Assert.Equal(255, Run(out records, "/SRC=in/a.pdf", "/DST=out/", "/PROFILE=PDFA-2b"));
                 Assert.True(Has(records, "ERROR", Resources.strConnectionFailed) && Has(records, "ERROR", Resources.ConnectionFailed));
                 Assert.False(Has(records, "EVENT", Resources.eventUploaded));
+                Assert.Contains(records, r => r[1] == "ERROR" && r[3] == P("in/a.pdf") && r[6] != Resources.strConnectionFailed);
             }
             finally
             {
